@@ -25,7 +25,8 @@ namespace Selletec.ErpLink.SO.Tests {
         /// <summary>
         /// Mono's settings provider reads the config file of the entry assembly, which the test host
         /// lacks, so the service addresses in this project's App.config are handed to the settings
-        /// here. Each is read before it is written, since Mono loads the settings on the first read.
+        /// here. Each is read before it is written: Mono loads the settings on the first read, and the
+        /// read checks that App.config names a setting of the library.
         /// </summary>
         static ImportTests() {
             var section = (ClientSettingsSection) ConfigurationManager.GetSection("applicationSettings/Selletec.ErpLink.SO.Properties.Settings");
