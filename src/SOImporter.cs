@@ -76,21 +76,17 @@ namespace Selletec.ErpLink.SO {
                 throw new ArgumentNullException("elementType");
             }
 
-            var elementName = elementType.Name;
-
-            XmlNodeList nodes = xmlDocument.GetElementsByTagName(elementName);
+            XmlNodeList nodes = xmlDocument.GetElementsByTagName(elementType.Name);
             if (nodes.Count == 0 || nodes.Count > 1) {
                 return null;
             }
-
-            XmlElement element = (XmlElement) nodes[0];
 
             // The element is copied into its own stream so the serializer reads it as a root
             // element in the service namespace.
             XmlSerializer serializer = new XmlSerializer(elementType, "http://24sevenOffice.com/webservices");
             using (Stream stream = new MemoryStream()) {
                 using (XmlWriter xmlWriter = XmlWriter.Create(stream)) {
-                    element.WriteTo(xmlWriter);
+                    nodes[0].WriteTo(xmlWriter);
                 }
 
                 // The stream is rewound because writing leaves the position at the end, and the
