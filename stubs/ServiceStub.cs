@@ -86,7 +86,7 @@ namespace Selletec.ErpLink.SO.Stubs {
                 try {
                     answer = new XElement(SoapNamespace + "Body", Answer(XDocument.Load(context.Request.InputStream).Root));
                 } catch (Exception exception) {
-                    context.Response.StatusCode = 500;
+                    context.Response.StatusCode = (int) HttpStatusCode.InternalServerError;
                     answer = new XElement(SoapNamespace + "Body", new XElement(SoapNamespace + "Fault",
                         new XElement("faultcode", "soap:" + (exception is FaultException ? "Client" : "Server")),
                         new XElement("faultstring", exception.Message)));
